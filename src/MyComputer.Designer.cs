@@ -1,0 +1,14 @@
+namespace VBLock_Installer.My;
+
+[global::System.CodeDom.Compiler.GeneratedCodeAttribute("MyTemplate", "12.0.0.0")]
+[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+internal class MyComputer : global::Microsoft.VisualBasic.Devices.Computer
+{
+
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.Diagnostics.DebuggerHidden()]
+        public MyComputer()
+            : base()
+        {
+        }
+}
